@@ -25,9 +25,9 @@ var padding = layoutGroup.padding;
 WriteLine($"LayoutGroup's padding: {(padding == own ? "its own" : padding == ps4 ? "PS4's" : padding == ps5 ? "PS5's" : "another")}");
 
 var instance = SingletonComponent<ExampleBehaviour>.Instance;
-var same = instance == SingletonComponent<ExampleBehaviour>.Instance;
+Write($"Singleton same: {instance == SingletonComponent<ExampleBehaviour>.Instance}, named {instance.gameObject.name}, ");
 Object.DestroyImmediate(instance);
-WriteLine($"Singleton same: {same}, named {instance.gameObject.name}, new after destroy: {instance != SingletonComponent<ExampleBehaviour>.Instance}");
+WriteLine($"new after destroy: {instance != SingletonComponent<ExampleBehaviour>.Instance}");
 
 public class ExampleBehaviour : MonoBehaviour
 {
